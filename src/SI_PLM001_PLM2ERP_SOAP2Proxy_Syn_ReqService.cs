@@ -1282,6 +1282,80 @@ namespace declib.webservice {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:sap-com:document:sap:rfc:functions")]
+    public class ZMMT004 {
+        
+        private string mATNRField;
+        
+        private string tYPEField;
+        
+        private string mESSAGEField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MATNR {
+            get {
+                return this.mATNRField;
+            }
+            set {
+                this.mATNRField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string TYPE {
+            get {
+                return this.tYPEField;
+            }
+            set {
+                this.tYPEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string MESSAGE {
+            get {
+                return this.mESSAGEField;
+            }
+            set {
+                this.mESSAGEField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    public delegate void SI_PLM001_PLM2ERP_SOAP2Proxy_Syn_ReqCompletedEventHandler(object sender, SI_PLM001_PLM2ERP_SOAP2Proxy_Syn_ReqCompletedEventArgs e);
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class SI_PLM001_PLM2ERP_SOAP2Proxy_Syn_ReqCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SI_PLM001_PLM2ERP_SOAP2Proxy_Syn_ReqCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public ZMMS003[] IT_DATA {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZMMS003[])(this.results[0]));
+            }
+        }
+        
+        public ZMMT004[] IT_RETURN {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ZMMT004[])(this.results[1]));
+            }
+        }
+    }
 }
 
 #pragma warning restore 1591
