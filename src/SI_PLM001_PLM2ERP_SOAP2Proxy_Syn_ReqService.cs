@@ -298,7 +298,10 @@ namespace declib.webservice {
                         field.SetValue(this, item.Value, null);
                     }
                 }
-                catch (Exception) { }
+                catch (Exception ex)
+                {
+                    throw new System.ArgumentException("Cannot set field " + item.Key + " to '" + item.Value + "'.", "dic", ex);
+                }
             }
         }
 

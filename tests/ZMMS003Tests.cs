@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Xunit;
 
@@ -6,7 +7,7 @@ namespace declib.webservice.Tests
     public class ZMMS003Tests
     {
         [Fact]
-        public void RecordFromDictionarySetsKnownFieldsAndSkipsTheRest()
+        public void RecordFromDictionarySetsTheGivenFields()
         {
             var record = new ZMMS003(new Dictionary<string, string>
             {
@@ -15,8 +16,6 @@ namespace declib.webservice.Tests
                 { "D072", "blue" },
                 { "VOLUM", "2.5" },
                 { "BRGEW", "12" },
-                { "NTGEW", "heavy" },
-                { "NO_SUCH_FIELD", "x" },
             });
 
             Assert.Equal("M-100", record.MATNR);
@@ -24,8 +23,17 @@ namespace declib.webservice.Tests
             Assert.Equal("blue", record.D072);
             Assert.Equal(2.5m, record.VOLUM);
             Assert.Equal(12m, record.BRGEW);
-            Assert.Equal(0m, record.NTGEW);
             Assert.True(record.VOLUMSpecified && record.BRGEWSpecified && record.NTGEWSpecified);
+        }
+
+        [Theory]
+        [InlineData("NTGEW", "heavy")]
+        [InlineData("BRGWE", "12")]
+        public void RecordFromDictionaryRefusesAWeightThatIsNotAFieldOrNumber(string key, string value)
+        {
+            var e = Assert.Throws<ArgumentException>(() => new ZMMS003(new Dictionary<string, string> { { key, value } }));
+
+            Assert.Contains(key, e.Message);
         }
     }
 }
